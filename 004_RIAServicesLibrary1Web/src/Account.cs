@@ -1,6 +1,6 @@
 namespace RIAServicesLibrary1.Web {
     using System;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.ComponentModel.DataAnnotations;
     using System.ServiceModel.DomainServices.Hosting;

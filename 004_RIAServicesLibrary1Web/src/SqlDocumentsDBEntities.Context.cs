@@ -1,6 +1,6 @@
 namespace RIAServicesLibrary1.Web {
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
     
     /// <summary>
     /// Object context for the SqlDocumentsDBModel container. Each instance tracks the entities it

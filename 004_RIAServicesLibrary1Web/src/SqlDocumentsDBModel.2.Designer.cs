@@ -9,10 +9,10 @@ namespace RIAServicesLibrary1.Web
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SqlDocumentsDBModel", Name="Folder")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SqlDocumentsDBModel", Name="Folder")]
     [global::System.Serializable()]
     [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(Folder.FolderMetadata))]
-    public class Folder : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Folder : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -41,7 +41,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int FolderID
         {
@@ -54,7 +54,7 @@ namespace RIAServicesLibrary1.Web
                 if (this._FolderID != value)
                 {
                     this.ReportPropertyChanging("FolderID");
-                    this._FolderID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._FolderID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("FolderID");
                 }
             }
@@ -64,7 +64,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<int> ParentFolderID
         {
@@ -75,7 +75,7 @@ namespace RIAServicesLibrary1.Web
             set
             {
                 this.ReportPropertyChanging("ParentFolderID");
-                this._ParentFolderID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ParentFolderID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ParentFolderID");
             }
         }
@@ -84,7 +84,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string FolderName
         {
@@ -95,7 +95,7 @@ namespace RIAServicesLibrary1.Web
             set
             {
                 this.ReportPropertyChanging("FolderName");
-                this._FolderName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._FolderName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("FolderName");
             }
         }
@@ -104,7 +104,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Description
         {
@@ -115,7 +115,7 @@ namespace RIAServicesLibrary1.Web
             set
             {
                 this.ReportPropertyChanging("Description");
-                this._Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Description");
             }
         }
@@ -124,7 +124,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsPrivate
         {
@@ -135,7 +135,7 @@ namespace RIAServicesLibrary1.Web
             set
             {
                 this.ReportPropertyChanging("IsPrivate");
-                this._IsPrivate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsPrivate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsPrivate");
             }
         }
@@ -144,7 +144,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsShared
         {
@@ -155,7 +155,7 @@ namespace RIAServicesLibrary1.Web
             set
             {
                 this.ReportPropertyChanging("IsShared");
-                this._IsShared = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsShared = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsShared");
             }
         }
@@ -164,7 +164,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsDeleted
         {
@@ -175,7 +175,7 @@ namespace RIAServicesLibrary1.Web
             set
             {
                 this.ReportPropertyChanging("IsDeleted");
-                this._IsDeleted = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsDeleted = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsDeleted");
             }
         }
@@ -184,7 +184,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool Active
         {
@@ -195,7 +195,7 @@ namespace RIAServicesLibrary1.Web
             set
             {
                 this.ReportPropertyChanging("Active");
-                this._Active = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Active = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Active");
             }
         }
@@ -204,7 +204,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime DateAdded
         {
@@ -215,7 +215,7 @@ namespace RIAServicesLibrary1.Web
             set
             {
                 this.ReportPropertyChanging("DateAdded");
-                this._DateAdded = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._DateAdded = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DateAdded");
             }
         }
@@ -224,7 +224,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string UpdatedBy
         {
@@ -235,7 +235,7 @@ namespace RIAServicesLibrary1.Web
             set
             {
                 this.ReportPropertyChanging("UpdatedBy");
-                this._UpdatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._UpdatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("UpdatedBy");
             }
         }
@@ -244,7 +244,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime UpdateDate
         {
@@ -255,7 +255,7 @@ namespace RIAServicesLibrary1.Web
             set
             {
                 this.ReportPropertyChanging("UpdateDate");
-                this._UpdateDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._UpdateDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UpdateDate");
             }
         }
@@ -268,21 +268,21 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SqlDocumentsDBModel", "FK_AccountFolder_Folder", "AccountFolder")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SqlDocumentsDBModel", "FK_AccountFolder_Folder", "AccountFolder")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::RIAServicesLibrary1.Web.AccountFolder> AccountFolders
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::RIAServicesLibrary1.Web.AccountFolder> AccountFolders
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::RIAServicesLibrary1.Web.AccountFolder>("SqlDocumentsDBModel.FK_AccountFolder_Folder", "AccountFolder");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::RIAServicesLibrary1.Web.AccountFolder>("SqlDocumentsDBModel.FK_AccountFolder_Folder", "AccountFolder");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::RIAServicesLibrary1.Web.AccountFolder>("SqlDocumentsDBModel.FK_AccountFolder_Folder", "AccountFolder", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::RIAServicesLibrary1.Web.AccountFolder>("SqlDocumentsDBModel.FK_AccountFolder_Folder", "AccountFolder", value);
                 }
             }
         }
@@ -290,21 +290,21 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SqlDocumentsDBModel", "FK_Document_Folder", "Document")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SqlDocumentsDBModel", "FK_Document_Folder", "Document")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::RIAServicesLibrary1.Web.Document> Documents
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::RIAServicesLibrary1.Web.Document> Documents
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::RIAServicesLibrary1.Web.Document>("SqlDocumentsDBModel.FK_Document_Folder", "Document");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::RIAServicesLibrary1.Web.Document>("SqlDocumentsDBModel.FK_Document_Folder", "Document");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::RIAServicesLibrary1.Web.Document>("SqlDocumentsDBModel.FK_Document_Folder", "Document", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::RIAServicesLibrary1.Web.Document>("SqlDocumentsDBModel.FK_Document_Folder", "Document", value);
                 }
             }
         }
@@ -318,7 +318,7 @@ namespace RIAServicesLibrary1.Web
             }
 
             [global::System.ServiceModel.DomainServices.Server.IncludeAttribute()]
-            public global::System.Data.Objects.DataClasses.EntityCollection<global::RIAServicesLibrary1.Web.AccountFolder> AccountFolders
+            public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::RIAServicesLibrary1.Web.AccountFolder> AccountFolders
             {
                 get;
                 set;
@@ -343,7 +343,7 @@ namespace RIAServicesLibrary1.Web
             }
 
             [global::System.ServiceModel.DomainServices.Server.IncludeAttribute()]
-            public global::System.Data.Objects.DataClasses.EntityCollection<global::RIAServicesLibrary1.Web.Document> Documents
+            public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::RIAServicesLibrary1.Web.Document> Documents
             {
                 get;
                 set;
@@ -472,9 +472,9 @@ namespace RIAServicesLibrary1.Web
         /// <summary>No Metadata Documentation available.</summary>
         public void InsertAccountDocument(AccountDocument accountDocument)
         {
-            if ((accountDocument.EntityState != System.Data.EntityState.Detached))
+            if ((accountDocument.EntityState != System.Data.Entity.EntityState.Detached))
             {
-                this.ObjectContext.ObjectStateManager.ChangeObjectState(accountDocument, System.Data.EntityState.Added);
+                this.ObjectContext.ObjectStateManager.ChangeObjectState(accountDocument, System.Data.Entity.EntityState.Added);
             }
             else
             {
@@ -491,9 +491,9 @@ namespace RIAServicesLibrary1.Web
         /// <summary>No Metadata Documentation available.</summary>
         public void DeleteAccountDocument(AccountDocument accountDocument)
         {
-            if ((accountDocument.EntityState != System.Data.EntityState.Detached))
+            if ((accountDocument.EntityState != System.Data.Entity.EntityState.Detached))
             {
-                this.ObjectContext.ObjectStateManager.ChangeObjectState(accountDocument, System.Data.EntityState.Deleted);
+                this.ObjectContext.ObjectStateManager.ChangeObjectState(accountDocument, System.Data.Entity.EntityState.Deleted);
             }
             else
             {
@@ -511,9 +511,9 @@ namespace RIAServicesLibrary1.Web
         /// <summary>No Metadata Documentation available.</summary>
         public void InsertAccountFolder(AccountFolder accountFolder)
         {
-            if ((accountFolder.EntityState != System.Data.EntityState.Detached))
+            if ((accountFolder.EntityState != System.Data.Entity.EntityState.Detached))
             {
-                this.ObjectContext.ObjectStateManager.ChangeObjectState(accountFolder, System.Data.EntityState.Added);
+                this.ObjectContext.ObjectStateManager.ChangeObjectState(accountFolder, System.Data.Entity.EntityState.Added);
             }
             else
             {
@@ -530,9 +530,9 @@ namespace RIAServicesLibrary1.Web
         /// <summary>No Metadata Documentation available.</summary>
         public void DeleteAccountFolder(AccountFolder accountFolder)
         {
-            if ((accountFolder.EntityState != System.Data.EntityState.Detached))
+            if ((accountFolder.EntityState != System.Data.Entity.EntityState.Detached))
             {
-                this.ObjectContext.ObjectStateManager.ChangeObjectState(accountFolder, System.Data.EntityState.Deleted);
+                this.ObjectContext.ObjectStateManager.ChangeObjectState(accountFolder, System.Data.Entity.EntityState.Deleted);
             }
             else
             {
@@ -550,9 +550,9 @@ namespace RIAServicesLibrary1.Web
         /// <summary>No Metadata Documentation available.</summary>
         public void InsertDocument(Document document)
         {
-            if ((document.EntityState != System.Data.EntityState.Detached))
+            if ((document.EntityState != System.Data.Entity.EntityState.Detached))
             {
-                this.ObjectContext.ObjectStateManager.ChangeObjectState(document, System.Data.EntityState.Added);
+                this.ObjectContext.ObjectStateManager.ChangeObjectState(document, System.Data.Entity.EntityState.Added);
             }
             else
             {
@@ -569,9 +569,9 @@ namespace RIAServicesLibrary1.Web
         /// <summary>No Metadata Documentation available.</summary>
         public void DeleteDocument(Document document)
         {
-            if ((document.EntityState != System.Data.EntityState.Detached))
+            if ((document.EntityState != System.Data.Entity.EntityState.Detached))
             {
-                this.ObjectContext.ObjectStateManager.ChangeObjectState(document, System.Data.EntityState.Deleted);
+                this.ObjectContext.ObjectStateManager.ChangeObjectState(document, System.Data.Entity.EntityState.Deleted);
             }
             else
             {
@@ -589,9 +589,9 @@ namespace RIAServicesLibrary1.Web
         /// <summary>No Metadata Documentation available.</summary>
         public void InsertFile(global::RIAServicesLibrary1.Web.File file)
         {
-            if ((file.EntityState != System.Data.EntityState.Detached))
+            if ((file.EntityState != System.Data.Entity.EntityState.Detached))
             {
-                this.ObjectContext.ObjectStateManager.ChangeObjectState(file, System.Data.EntityState.Added);
+                this.ObjectContext.ObjectStateManager.ChangeObjectState(file, System.Data.Entity.EntityState.Added);
             }
             else
             {
@@ -608,9 +608,9 @@ namespace RIAServicesLibrary1.Web
         /// <summary>No Metadata Documentation available.</summary>
         public void DeleteFile(global::RIAServicesLibrary1.Web.File file)
         {
-            if ((file.EntityState != System.Data.EntityState.Detached))
+            if ((file.EntityState != System.Data.Entity.EntityState.Detached))
             {
-                this.ObjectContext.ObjectStateManager.ChangeObjectState(file, System.Data.EntityState.Deleted);
+                this.ObjectContext.ObjectStateManager.ChangeObjectState(file, System.Data.Entity.EntityState.Deleted);
             }
             else
             {
@@ -628,9 +628,9 @@ namespace RIAServicesLibrary1.Web
         /// <summary>No Metadata Documentation available.</summary>
         public void InsertFolder(Folder folder)
         {
-            if ((folder.EntityState != System.Data.EntityState.Detached))
+            if ((folder.EntityState != System.Data.Entity.EntityState.Detached))
             {
-                this.ObjectContext.ObjectStateManager.ChangeObjectState(folder, System.Data.EntityState.Added);
+                this.ObjectContext.ObjectStateManager.ChangeObjectState(folder, System.Data.Entity.EntityState.Added);
             }
             else
             {
@@ -647,9 +647,9 @@ namespace RIAServicesLibrary1.Web
         /// <summary>No Metadata Documentation available.</summary>
         public void DeleteFolder(Folder folder)
         {
-            if ((folder.EntityState != System.Data.EntityState.Detached))
+            if ((folder.EntityState != System.Data.Entity.EntityState.Detached))
             {
-                this.ObjectContext.ObjectStateManager.ChangeObjectState(folder, System.Data.EntityState.Deleted);
+                this.ObjectContext.ObjectStateManager.ChangeObjectState(folder, System.Data.Entity.EntityState.Deleted);
             }
             else
             {

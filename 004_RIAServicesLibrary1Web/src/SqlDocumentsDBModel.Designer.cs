@@ -7,9 +7,9 @@ namespace RIAServicesLibrary1.Web
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SqlDocumentsDBModel", Name="AccountFolder")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SqlDocumentsDBModel", Name="AccountFolder")]
     [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(AccountFolder.AccountFolderMetadata))]
-    public partial class AccountFolder : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class AccountFolder : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -41,7 +41,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 AccountFolderID
         {
@@ -55,7 +55,7 @@ namespace RIAServicesLibrary1.Web
                 {
                     OnAccountFolderIDChanging(value);
                     ReportPropertyChanging("AccountFolderID");
-                    _AccountFolderID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _AccountFolderID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("AccountFolderID");
                     OnAccountFolderIDChanged();
                 }
@@ -68,7 +68,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 AccountID
         {
@@ -80,7 +80,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnAccountIDChanging(value);
                 ReportPropertyChanging("AccountID");
-                _AccountID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _AccountID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("AccountID");
                 OnAccountIDChanged();
             }
@@ -92,7 +92,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 FolderID
         {
@@ -104,7 +104,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnFolderIDChanging(value);
                 ReportPropertyChanging("FolderID");
-                _FolderID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FolderID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FolderID");
                 OnFolderIDChanged();
             }
@@ -116,7 +116,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsDeleted
         {
@@ -128,7 +128,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnIsDeletedChanging(value);
                 ReportPropertyChanging("IsDeleted");
-                _IsDeleted = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsDeleted = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsDeleted");
                 OnIsDeletedChanged();
             }
@@ -140,7 +140,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String UpdatedBy
         {
@@ -152,7 +152,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnUpdatedByChanging(value);
                 ReportPropertyChanging("UpdatedBy");
-                _UpdatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _UpdatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("UpdatedBy");
                 OnUpdatedByChanged();
             }
@@ -164,7 +164,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime UpdateDate
         {
@@ -176,7 +176,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnUpdateDateChanging(value);
                 ReportPropertyChanging("UpdateDate");
-                _UpdateDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UpdateDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UpdateDate");
                 OnUpdateDateChanged();
             }
@@ -193,7 +193,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SqlDocumentsDBModel", "FK_AccountFolder_Account", "Account")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SqlDocumentsDBModel", "FK_AccountFolder_Account", "Account")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
@@ -201,11 +201,11 @@ namespace RIAServicesLibrary1.Web
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Account>("SqlDocumentsDBModel.FK_AccountFolder_Account", "Account").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Account>("SqlDocumentsDBModel.FK_AccountFolder_Account", "Account").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Account>("SqlDocumentsDBModel.FK_AccountFolder_Account", "Account").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Account>("SqlDocumentsDBModel.FK_AccountFolder_Account", "Account").Value = value;
             }
         }
         /// <summary>
@@ -213,24 +213,24 @@ namespace RIAServicesLibrary1.Web
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Account> AccountReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Account> AccountReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Account>("SqlDocumentsDBModel.FK_AccountFolder_Account", "Account");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Account>("SqlDocumentsDBModel.FK_AccountFolder_Account", "Account");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Account>("SqlDocumentsDBModel.FK_AccountFolder_Account", "Account", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Account>("SqlDocumentsDBModel.FK_AccountFolder_Account", "Account", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SqlDocumentsDBModel", "FK_AccountFolder_Folder", "Folder")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SqlDocumentsDBModel", "FK_AccountFolder_Folder", "Folder")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
@@ -238,11 +238,11 @@ namespace RIAServicesLibrary1.Web
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Folder>("SqlDocumentsDBModel.FK_AccountFolder_Folder", "Folder").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Folder>("SqlDocumentsDBModel.FK_AccountFolder_Folder", "Folder").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Folder>("SqlDocumentsDBModel.FK_AccountFolder_Folder", "Folder").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Folder>("SqlDocumentsDBModel.FK_AccountFolder_Folder", "Folder").Value = value;
             }
         }
         /// <summary>
@@ -250,17 +250,17 @@ namespace RIAServicesLibrary1.Web
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Folder> FolderReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Folder> FolderReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Folder>("SqlDocumentsDBModel.FK_AccountFolder_Folder", "Folder");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Folder>("SqlDocumentsDBModel.FK_AccountFolder_Folder", "Folder");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Folder>("SqlDocumentsDBModel.FK_AccountFolder_Folder", "Folder", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Folder>("SqlDocumentsDBModel.FK_AccountFolder_Folder", "Folder", value);
                 }
             }
         }
@@ -273,9 +273,9 @@ namespace RIAServicesLibrary1.Web
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SqlDocumentsDBModel", Name="Document")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SqlDocumentsDBModel", Name="Document")]
     [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(Document.DocumentMetadata))]
-    public partial class Document : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Document : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -311,7 +311,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 DocumentID
         {
@@ -325,7 +325,7 @@ namespace RIAServicesLibrary1.Web
                 {
                     OnDocumentIDChanging(value);
                     ReportPropertyChanging("DocumentID");
-                    _DocumentID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DocumentID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("DocumentID");
                     OnDocumentIDChanged();
                 }
@@ -338,7 +338,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 FileID
         {
@@ -350,7 +350,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnFileIDChanging(value);
                 ReportPropertyChanging("FileID");
-                _FileID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FileID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FileID");
                 OnFileIDChanged();
             }
@@ -362,7 +362,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> FolderID
         {
@@ -374,7 +374,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnFolderIDChanging(value);
                 ReportPropertyChanging("FolderID");
-                _FolderID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FolderID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FolderID");
                 OnFolderIDChanged();
             }
@@ -386,7 +386,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Description
         {
@@ -398,7 +398,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnDescriptionChanging(value);
                 ReportPropertyChanging("Description");
-                _Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Description");
                 OnDescriptionChanged();
             }
@@ -410,7 +410,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String guid
         {
@@ -422,7 +422,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnguidChanging(value);
                 ReportPropertyChanging("guid");
-                _guid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _guid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("guid");
                 OnguidChanged();
             }
@@ -434,7 +434,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsDeleted
         {
@@ -446,7 +446,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnIsDeletedChanging(value);
                 ReportPropertyChanging("IsDeleted");
-                _IsDeleted = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsDeleted = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsDeleted");
                 OnIsDeletedChanged();
             }
@@ -458,7 +458,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean Active
         {
@@ -470,7 +470,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnActiveChanging(value);
                 ReportPropertyChanging("Active");
-                _Active = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Active = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Active");
                 OnActiveChanged();
             }
@@ -482,7 +482,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime DateAdded
         {
@@ -494,7 +494,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnDateAddedChanging(value);
                 ReportPropertyChanging("DateAdded");
-                _DateAdded = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DateAdded = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DateAdded");
                 OnDateAddedChanged();
             }
@@ -506,7 +506,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String UpdatedBy
         {
@@ -518,7 +518,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnUpdatedByChanging(value);
                 ReportPropertyChanging("UpdatedBy");
-                _UpdatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _UpdatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("UpdatedBy");
                 OnUpdatedByChanged();
             }
@@ -530,7 +530,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime UpdateDate
         {
@@ -542,7 +542,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnUpdateDateChanging(value);
                 ReportPropertyChanging("UpdateDate");
-                _UpdateDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UpdateDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UpdateDate");
                 OnUpdateDateChanged();
             }
@@ -554,7 +554,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Path
         {
@@ -566,7 +566,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnPathChanging(value);
                 ReportPropertyChanging("Path");
-                _Path = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Path = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Path");
                 OnPathChanged();
             }
@@ -578,7 +578,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FileExtension
         {
@@ -590,7 +590,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnFileExtensionChanging(value);
                 ReportPropertyChanging("FileExtension");
-                _FileExtension = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _FileExtension = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("FileExtension");
                 OnFileExtensionChanged();
             }
@@ -607,28 +607,28 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SqlDocumentsDBModel", "FK_AccountDocument_Document", "AccountDocument")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SqlDocumentsDBModel", "FK_AccountDocument_Document", "AccountDocument")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<AccountDocument> AccountDocuments
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<AccountDocument> AccountDocuments
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<AccountDocument>("SqlDocumentsDBModel.FK_AccountDocument_Document", "AccountDocument");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<AccountDocument>("SqlDocumentsDBModel.FK_AccountDocument_Document", "AccountDocument");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<AccountDocument>("SqlDocumentsDBModel.FK_AccountDocument_Document", "AccountDocument", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<AccountDocument>("SqlDocumentsDBModel.FK_AccountDocument_Document", "AccountDocument", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SqlDocumentsDBModel", "FK_Document_FileID_To_File_FileID", "File")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SqlDocumentsDBModel", "FK_Document_FileID_To_File_FileID", "File")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
@@ -636,11 +636,11 @@ namespace RIAServicesLibrary1.Web
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<File>("SqlDocumentsDBModel.FK_Document_FileID_To_File_FileID", "File").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<File>("SqlDocumentsDBModel.FK_Document_FileID_To_File_FileID", "File").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<File>("SqlDocumentsDBModel.FK_Document_FileID_To_File_FileID", "File").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<File>("SqlDocumentsDBModel.FK_Document_FileID_To_File_FileID", "File").Value = value;
             }
         }
         /// <summary>
@@ -648,24 +648,24 @@ namespace RIAServicesLibrary1.Web
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<File> FileReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<File> FileReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<File>("SqlDocumentsDBModel.FK_Document_FileID_To_File_FileID", "File");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<File>("SqlDocumentsDBModel.FK_Document_FileID_To_File_FileID", "File");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<File>("SqlDocumentsDBModel.FK_Document_FileID_To_File_FileID", "File", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<File>("SqlDocumentsDBModel.FK_Document_FileID_To_File_FileID", "File", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SqlDocumentsDBModel", "FK_Document_Folder", "Folder")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SqlDocumentsDBModel", "FK_Document_Folder", "Folder")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
@@ -673,11 +673,11 @@ namespace RIAServicesLibrary1.Web
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Folder>("SqlDocumentsDBModel.FK_Document_Folder", "Folder").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Folder>("SqlDocumentsDBModel.FK_Document_Folder", "Folder").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Folder>("SqlDocumentsDBModel.FK_Document_Folder", "Folder").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Folder>("SqlDocumentsDBModel.FK_Document_Folder", "Folder").Value = value;
             }
         }
         /// <summary>
@@ -685,17 +685,17 @@ namespace RIAServicesLibrary1.Web
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Folder> FolderReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Folder> FolderReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Folder>("SqlDocumentsDBModel.FK_Document_Folder", "Folder");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Folder>("SqlDocumentsDBModel.FK_Document_Folder", "Folder");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Folder>("SqlDocumentsDBModel.FK_Document_Folder", "Folder", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Folder>("SqlDocumentsDBModel.FK_Document_Folder", "Folder", value);
                 }
             }
         }
@@ -708,9 +708,9 @@ namespace RIAServicesLibrary1.Web
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SqlDocumentsDBModel", Name="File")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SqlDocumentsDBModel", Name="File")]
     [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(File.FileMetadata))]
-    public partial class File : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class File : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -734,7 +734,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 FileID
         {
@@ -748,7 +748,7 @@ namespace RIAServicesLibrary1.Web
                 {
                     OnFileIDChanging(value);
                     ReportPropertyChanging("FileID");
-                    _FileID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _FileID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("FileID");
                     OnFileIDChanged();
                 }
@@ -761,7 +761,7 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid DocumentFileId
         {
@@ -773,7 +773,7 @@ namespace RIAServicesLibrary1.Web
             {
                 OnDocumentFileIdChanging(value);
                 ReportPropertyChanging("DocumentFileId");
-                _DocumentFileId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DocumentFileId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DocumentFileId");
                 OnDocumentFileIdChanged();
             }
@@ -785,19 +785,19 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public byte[] DocumentFile
         {
             get
             {
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_DocumentFile);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_DocumentFile);
             }
             set
             {
                 OnDocumentFileChanging(value);
                 ReportPropertyChanging("DocumentFile");
-                _DocumentFile = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _DocumentFile = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("DocumentFile");
                 OnDocumentFileChanged();
             }
@@ -814,21 +814,21 @@ namespace RIAServicesLibrary1.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SqlDocumentsDBModel", "FK_Document_FileID_To_File_FileID", "Document")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SqlDocumentsDBModel", "FK_Document_FileID_To_File_FileID", "Document")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Document> Documents
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Document> Documents
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Document>("SqlDocumentsDBModel.FK_Document_FileID_To_File_FileID", "Document");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Document>("SqlDocumentsDBModel.FK_Document_FileID_To_File_FileID", "Document");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Document>("SqlDocumentsDBModel.FK_Document_FileID_To_File_FileID", "Document", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Document>("SqlDocumentsDBModel.FK_Document_FileID_To_File_FileID", "Document", value);
                 }
             }
         }

@@ -1,7 +1,7 @@
 namespace RIAServicesLibrary1.Web
 {
     using System;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.ServiceModel.DomainServices.Server;
 
     public partial class AccountFolder

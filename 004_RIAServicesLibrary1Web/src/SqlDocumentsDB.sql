@@ -1,0 +1,37 @@
+-- MariaDB schema of SqlDocumentsDBModel, with the seed that the client opens: account 1 and its root folder.
+CREATE DATABASE IF NOT EXISTS SqlDocumentsDB;
+USE SqlDocumentsDB;
+CREATE TABLE IF NOT EXISTS Account (
+  AccountID INT NOT NULL AUTO_INCREMENT PRIMARY KEY, ProductID INT NOT NULL, Name VARCHAR(100) NOT NULL,
+  StartDate DATETIME NOT NULL, EndDate DATETIME NULL, Description VARCHAR(255) NULL, Organization VARCHAR(100) NULL,
+  IsDeleted TINYINT(1) NOT NULL, Active TINYINT(1) NOT NULL, DateAdded DATETIME NOT NULL,
+  UpdatedBy VARCHAR(50) NOT NULL, UpdateDate DATETIME NOT NULL);
+CREATE TABLE IF NOT EXISTS Folder (
+  FolderID INT NOT NULL AUTO_INCREMENT PRIMARY KEY, ParentFolderID INT NULL, FolderName VARCHAR(100) NOT NULL,
+  Description VARCHAR(255) NULL, IsPrivate TINYINT(1) NOT NULL, IsShared TINYINT(1) NOT NULL,
+  IsDeleted TINYINT(1) NOT NULL, Active TINYINT(1) NOT NULL, DateAdded DATETIME NOT NULL,
+  UpdatedBy VARCHAR(50) NOT NULL, UpdateDate DATETIME NOT NULL);
+CREATE TABLE IF NOT EXISTS File (
+  FileID INT NOT NULL AUTO_INCREMENT PRIMARY KEY, DocumentFileId CHAR(36) NOT NULL, DocumentFile LONGBLOB NULL);
+CREATE TABLE IF NOT EXISTS Document (
+  DocumentID INT NOT NULL AUTO_INCREMENT PRIMARY KEY, FileID INT NOT NULL, FolderID INT NULL,
+  Description VARCHAR(255) NOT NULL, guid VARCHAR(50) NULL, IsDeleted TINYINT(1) NOT NULL, Active TINYINT(1) NOT NULL,
+  DateAdded DATETIME NOT NULL, UpdatedBy VARCHAR(50) NOT NULL, UpdateDate DATETIME NOT NULL,
+  Path VARCHAR(255) NULL, FileExtension VARCHAR(20) NULL,
+  CONSTRAINT FK_Document_FileID_To_File_FileID FOREIGN KEY (FileID) REFERENCES File (FileID),
+  CONSTRAINT FK_Document_Folder FOREIGN KEY (FolderID) REFERENCES Folder (FolderID));
+CREATE TABLE IF NOT EXISTS AccountDocument (
+  AccountDocumentID INT NOT NULL AUTO_INCREMENT PRIMARY KEY, AccountID INT NOT NULL, DocumentID INT NOT NULL,
+  IsDeleted TINYINT(1) NOT NULL, UpdatedBy VARCHAR(50) NOT NULL, UpdateDate DATETIME NOT NULL,
+  CONSTRAINT FK_AccountDocument_Account FOREIGN KEY (AccountID) REFERENCES Account (AccountID),
+  CONSTRAINT FK_AccountDocument_Document FOREIGN KEY (DocumentID) REFERENCES Document (DocumentID));
+CREATE TABLE IF NOT EXISTS AccountFolder (
+  AccountFolderID INT NOT NULL AUTO_INCREMENT PRIMARY KEY, AccountID INT NOT NULL, FolderID INT NOT NULL,
+  IsDeleted TINYINT(1) NOT NULL, UpdatedBy VARCHAR(50) NOT NULL, UpdateDate DATETIME NOT NULL,
+  CONSTRAINT FK_AccountFolder_Account FOREIGN KEY (AccountID) REFERENCES Account (AccountID),
+  CONSTRAINT FK_AccountFolder_Folder FOREIGN KEY (FolderID) REFERENCES Folder (FolderID));
+INSERT IGNORE INTO Account VALUES (1, 1, 'Account 1', NOW(), NULL, NULL, NULL, 0, 1, NOW(), 'setup', NOW());
+INSERT IGNORE INTO Folder VALUES (1, 0, 'Documents', NULL, 0, 0, 0, 1, NOW(), 'setup', NOW());
+INSERT IGNORE INTO AccountFolder VALUES (1, 1, 1, 0, 'setup', NOW());
+CREATE USER IF NOT EXISTS 'sqldocuments'@'localhost' IDENTIFIED BY 'sqldocuments';
+GRANT ALL ON SqlDocumentsDB.* TO 'sqldocuments'@'localhost';

@@ -59,6 +59,11 @@ namespace SqlDocuments.Tests
             Assert.Equal("nosniff", response.Headers.GetValues("X-Content-Type-Options").Single());
             Assert.False(response.Headers.Contains("Content-Security-Policy"));
 
+            AccountDocument photo = DomainServiceTests.Upload("Photo.JPG", new byte[] { 255, 216, 255 });
+            HttpResponseMessage image = _site.Get("?ID=" + photo.DocumentID + "&DocID=" + photo.Document.guid);
+            Assert.Equal("image/jpeg", image.Content.Headers.ContentType.MediaType);
+            Assert.False(image.Headers.Contains("Content-Security-Policy"));
+
             foreach (string query in new[] { "?ID=" + uploaded.DocumentID + "&DocID=" + Guid.NewGuid(), "?DocID=" + uploaded.Document.guid })
             {
                 HttpResponseMessage bare = _site.Get(query);

@@ -108,8 +108,8 @@ namespace SQLDocuments
             AccountDocument ad = (sender as HyperlinkButton).DataContext as AccountDocument;
             if (ad != null)
             {
-                //load document in popup window making use of ViewDocument.aspx
-                string host = "http://localhost:19523/";
+                //load document in popup window making use of ViewDocument.aspx on the site that serves ClientBin/SQLDocuments.xap
+                string host = new Uri(App.Current.Host.Source, "../").ToString();
                 string queryString = host + "ViewDocument.aspx?ID=" + ad.DocumentID + "&DocID=" + ad.Document.guid;
 
                 if (!App.Current.IsRunningOutOfBrowser)
@@ -224,9 +224,10 @@ namespace SQLDocuments
                 if (requiresSave)
                     ViewModel.SaveChanges();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 ImageDrop.Opacity = 1.0;
+                new ErrorWindow(ex).Show();
             }
         }
 
@@ -257,7 +258,7 @@ namespace SQLDocuments
             List<AccountDocument> duplicates = ViewModel.AccountDocuments.Where(f => f.Document.FolderID == folderId && f.IsDeleted != true).ToList();
             foreach (AccountDocument acc in duplicates)
             {
-                if (acc.Document.Description.ToLower() == docDesc)
+                if (acc.Document.Description.ToLower() == docDesc.ToLower())
                 {
                     docDesc = docDesc + " (copy)";
                 }
@@ -320,7 +321,8 @@ namespace SQLDocuments
             }
             catch (Exception)
             {
-                throw;
+                //not an image: the viewer stays empty, the document opens through its link
+                imgViewer.Source = null;
             }
         }
     }

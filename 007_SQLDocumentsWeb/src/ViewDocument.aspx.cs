@@ -94,7 +94,9 @@ namespace SQLDocuments.Web
                 Response.ContentType = "application/zip";
             else if (ext.EndsWith(".gif"))
                 Response.ContentType = "image/gif";
-            else if (ext.EndsWith(".tiff"))
+            else if (ext.EndsWith(".jpg") || ext.EndsWith(".jpeg"))
+                Response.ContentType = "image/jpeg";
+            else if (ext.EndsWith(".tiff") || ext.EndsWith(".tif"))
                 Response.ContentType = "image/tiff";
             else if (ext.EndsWith(".bmp"))
                 Response.ContentType = "image/bmp";
@@ -104,7 +106,7 @@ namespace SQLDocuments.Web
             {
                 Response.AddHeader("content-disposition", "attachment; filename=\"" + HeaderFileName(doc.Description) + ".msg\"");
             }
-            else if (ext.EndsWith(".htm"))
+            else if (ext.EndsWith(".htm") || ext.EndsWith(".html"))
                 Response.ContentType = "text/html";
             else if (ext.EndsWith(".txt"))
                 Response.ContentType = "text/plain";
@@ -112,7 +114,7 @@ namespace SQLDocuments.Web
             // nosniff keeps the browser from guessing a type from the bytes. For .msg or an
             // unlisted extension, no type is set above and the page default is sent.
             Response.AppendHeader("X-Content-Type-Options", "nosniff");
-            // Only a file ending in .htm gets text/html here, so only stored HTML is sandboxed.
+            // Stored HTML gets text/html here, and so do .msg and unlisted extensions: all are sandboxed.
             if (String.Equals(Response.ContentType, "text/html", StringComparison.OrdinalIgnoreCase))
             {
                 // stored html is shown in a sandbox, apart from the application's own pages

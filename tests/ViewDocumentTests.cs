@@ -18,7 +18,7 @@ namespace SqlDocuments.Tests
 
         public SiteFixture()
         {
-            string site = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../007_SQLDocumentsWeb/src"));
+            string site = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../SQLDocuments.Web"));
             _site = Process.Start(new ProcessStartInfo("mono", "\"" + site + "/bin/SiteHost.exe\" \"" + site + "\" " + Address) { UseShellExecute = false });
             for (int i = 0; i < 60; i++)
             {

@@ -17,5 +17,5 @@ if ! mariadb-admin --protocol=tcp -h 127.0.0.1 -P 3306 -u sqldocuments -psqldocu
   done
 fi
 if mariadb-admin --socket="$data/mariadb.sock" -u root ping >/dev/null 2>&1; then
-  mariadb --socket="$data/mariadb.sock" -u root < "$root/004_RIAServicesLibrary1Web/src/SqlDocumentsDB.sql"
+  mariadb --socket="$data/mariadb.sock" -u root < "$root/RIAServicesLibrary1.Web/SqlDocumentsDB.sql"
 fi

@@ -3,5 +3,5 @@
 # Usage: bash tools/start-site.sh
 root="$(cd "$(dirname "$0")/.." && pwd)"
 bash "$root/tools/mariadb-start.sh" || exit 1
-dotnet build "$root/007_SQLDocumentsWeb/SQLDocuments.Web.csproj" || exit 1
-exec mono "$root/007_SQLDocumentsWeb/src/bin/SiteHost.exe" "$root/007_SQLDocumentsWeb/src" http://localhost:19523/
+dotnet build "$root/SQLDocuments.Web/SQLDocuments.Web.csproj" || exit 1
+exec mono "$root/SQLDocuments.Web/bin/SiteHost.exe" "$root/SQLDocuments.Web" http://localhost:19523/

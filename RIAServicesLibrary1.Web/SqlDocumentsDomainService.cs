@@ -39,8 +39,8 @@ namespace RIAServicesLibrary1.Web
             return this.ObjectContext.AccountDocuments
                        .Include("Account")
                        .Include("Document")
-                       .Where(lead => lead.AccountID == accountId && lead.IsDeleted == false)
-                       .OrderByDescending(com => com.Document.DateAdded);
+                       .Where(ad => ad.AccountID == accountId && ad.IsDeleted == false)
+                       .OrderByDescending(ad => ad.Document.DateAdded);
         }
 
         /// <summary>
@@ -51,8 +51,8 @@ namespace RIAServicesLibrary1.Web
             return this.ObjectContext.AccountFolders
                        .Include("Account")
                        .Include("Folder")
-                       .Where(lead => lead.AccountID == accountId)
-                       .OrderByDescending(com => com.Folder.FolderName);
+                       .Where(af => af.AccountID == accountId)
+                       .OrderByDescending(af => af.Folder.FolderName);
         }
 
 

@@ -32,13 +32,13 @@ namespace SQLDocuments.Web
                         id = Convert.ToInt32(Request.QueryString["ID"]);
                     }
                     if (Request.QueryString["DocID"] != null)
-                        docid = Request.QueryString["DocID"].ToString().ToLower();
+                        docid = Request.QueryString["DocID"].ToLower();
                     // The document is looked up only when the ID is positive and a key was given.
                     // Otherwise the response is the bare page.
                     if (id > 0 && docid != "")
                     {
-                        SqlDocumentsDomainService m_DomainService = new SqlDocumentsDomainService();
-                        Document doc = m_DomainService.GetDocumentById(id);
+                        SqlDocumentsDomainService domainService = new SqlDocumentsDomainService();
+                        Document doc = domainService.GetDocumentById(id);
                         if (doc!=null)
                         {
                             // Both sides are lower-cased, so the key match ignores case. On a

@@ -196,25 +196,24 @@ namespace SQLDocuments
 
                 //upload document
                 bool requiresSave = false;
-                foreach (Models.UploadedDocument doc in _uploadedDocuments)
+                foreach (Models.UploadedDocument uploadedDocument in _uploadedDocuments)
                 {
-                    Models.UploadedDocument uploadedDocument = doc;
                     RIAServicesLibrary1.Web.File file = new RIAServicesLibrary1.Web.File();
                     file.DocumentFileId = Guid.NewGuid();
                     file.DocumentFile = uploadedDocument.DocumentBuffer;
-                    Document doc2 = new Document();
+                    Document document = new Document();
                     string docDesc = GetUniqueFileName(uploadedDocument.Title.Replace(uploadedDocument.FileExtension, ""), uploadedDocument.FileExtension.ToLower(), GetFolderId());
-                    doc2.Description = docDesc;
-                    doc2.guid = Guid.NewGuid().ToString();
-                    doc2.DateAdded = DateTime.Now;
-                    doc2.UpdatedBy = "currentuser";
-                    doc2.UpdateDate = DateTime.Now;
-                    doc2.Path = uploadedDocument.Path;
-                    doc2.FileExtension = uploadedDocument.FileExtension;
-                    doc2.File = file;
-                    doc2.FolderID = GetFolderId();
+                    document.Description = docDesc;
+                    document.guid = Guid.NewGuid().ToString();
+                    document.DateAdded = DateTime.Now;
+                    document.UpdatedBy = "currentuser";
+                    document.UpdateDate = DateTime.Now;
+                    document.Path = uploadedDocument.Path;
+                    document.FileExtension = uploadedDocument.FileExtension;
+                    document.File = file;
+                    document.FolderID = GetFolderId();
                     AccountDocument accDoc = new AccountDocument();
-                    accDoc.Document = doc2;
+                    accDoc.Document = document;
                     accDoc.IsDeleted = false;
                     accDoc.UpdateDate = DateTime.Now;
                     accDoc.UpdatedBy = "currentuser";
